@@ -12,9 +12,6 @@ using System.Xml.Serialization;
 using System.Security.Permissions;
 using Syncfusion.Web.UI.WebControls.Shared.Common;
 using Syncfusion.Grouping;
-using Syncfusion.Styles;
-using Syncfusion.Windows.Forms.Grid.Grouping;
-using Syncfusion.Web.UI.WebControls.Grid.Grouping.Localization;
 
 
 namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
