@@ -1076,10 +1076,10 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			return BtnPrint != (Owner.ImageFilesPath + defaultBBPrint);
 		}
 		/// <summary>
-		/// The name does not match the "Reset" + property-name pattern, so the designer does not
-		/// pair it with BtnPrint. It still clears the "BtnPrint" key.
+		/// The name follows the "Reset" + property-name pattern, so the designer pairs it with
+		/// BtnPrint. It clears the "BtnPrint" key.
 		/// </summary>
-		private void ResetDisabledBtnPrint()
+		private void ResetBtnPrint()
 		{
 			ViewState.Remove("BtnPrint");
 		}
