@@ -58,10 +58,13 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		/// <summary>
-		/// Prepares a new engine, before it is told its parent control.
+		/// Prepares a new engine, before it is told its parent control: its look and feel starts
+		/// tracking its state when the control's already does.
 		/// </summary>
 		protected virtual void InitEngine(GridEngine engine)
 		{
+			if (IsTrackingViewState)
+				TrackEngineLookAndFeel(engine);
 		}
 		#endregion
 
@@ -95,7 +98,11 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			get
 			{
 				if (images == null)
+				{
 					images = new Images(this);
+					if (IsTrackingViewState)
+						((IStateManager)images).TrackViewState();
+				}
 				return images;
 			}
 		}
@@ -113,7 +120,11 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			get
 			{
 				if (options == null)
+				{
 					options = new Options(this);
+					if (IsTrackingViewState)
+						((IStateManager)options).TrackViewState();
+				}
 				return options;
 			}
 		}

@@ -62,16 +62,18 @@ namespace GridGrouping.Tests
 		[Fact]
 		public void PagingMovesThePageWindow()
 		{
-			GridGroupingControl grid = new GridGroupingControl();
+			TestGrid grid = new TestGrid();
 			grid.RaisePostBackEvent("3");
 			Assert.Equal(0, grid.StartRowIndex);
 			Assert.Equal(-1, grid.MaximumRows);
 			grid.SetPageProperties(4, 2, false);
 			Assert.Equal(4, grid.StartRowIndex);
 			Assert.Equal(2, grid.MaximumRows);
+			Assert.False(grid.NeedsDataBinding);
 			grid.RaisePostBackEvent("3");
 			Assert.Equal(6, grid.StartRowIndex);
 			Assert.Equal(2, grid.MaximumRows);
+			Assert.True(grid.NeedsDataBinding);
 		}
 	}
 }
