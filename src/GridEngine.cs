@@ -170,6 +170,24 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		/// <summary>
+		/// Returns the number of rows of DataSource with DataMember.
+		/// </summary>
+		internal int GetRowCount()
+		{
+			IEnumerable list = GetList();
+			ICollection collection = list as ICollection;
+			if (collection != null)
+				return collection.Count;
+			int count = 0;
+			if (list != null)
+			{
+				foreach (object row in list)
+					count++;
+			}
+			return count;
+		}
+
+		/// <summary>
 		/// Returns the fields of the rows: the columns of a typed list, or else the public
 		/// properties of the first item.
 		/// </summary>
