@@ -11,7 +11,6 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 	/// stay as they are; without them, the columns are populated once from the fields of the
 	/// engine's data source after <see cref="EnableOneTimePopulate"/>.
 	/// </summary>
-	[ParseChildren(true)]
 	public class GridTableDescriptor
 	{
 		private GridEngine engine;
