@@ -38,14 +38,16 @@ namespace GridGrouping.Tests
 		public void SchemaFollowsTheDataSource()
 		{
 			GridGroupingControl grid = new GridGroupingControl();
-			DataTable table = Products();
-			grid.DataSource = table;
+			DataTable products = Products();
+			grid.DataSource = products;
 			Assert.Equal("Name,Price", Names(grid));
 			Assert.False(grid.ShouldSerializeTableDescriptor());
 
 			grid.TableDescriptor.Columns.Add(new GridColumnDescriptor("Total"));
 			Assert.True(grid.ShouldSerializeTableDescriptor());
+			GridTable table = grid.Table;
 			grid.ResetTableDescriptor();
+			Assert.NotSame(table, grid.Table);
 			Assert.False(grid.ShouldSerializeTableDescriptor());
 			Assert.Equal("Name,Price", Names(grid));
 			Assert.NotNull(grid.CurrentTable.CurrentRecordManager.UpdateHelper);
@@ -53,7 +55,7 @@ namespace GridGrouping.Tests
 
 			grid.DataSource = null;
 			Assert.Equal("", Names(grid));
-			grid.DataSource = table;
+			grid.DataSource = products;
 			Assert.Equal("Name,Price", Names(grid));
 			grid.AllowResetTableDescriptorWhenDataSourceSetNull = false;
 			grid.DataSource = null;
