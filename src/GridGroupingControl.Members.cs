@@ -71,7 +71,8 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		#region look and feel
 		/// <summary>
 		/// Creates the control's style: a TableStyle over the control's ViewState, whose CellPadding
-		/// and CellSpacing start at 0, the values their getters report before the style exists.
+		/// and CellSpacing start at 0 and GridLines at Both, the values their getters report before
+		/// the style exists.
 		/// </summary>
 		protected override Style CreateControlStyle()
 		{
@@ -80,8 +81,10 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			// shared ViewState is set again, so it stays and counts as set.
 			object cellPadding = ViewState["CellPadding"];
 			object cellSpacing = ViewState["CellSpacing"];
+			object gridLines = ViewState["GridLines"];
 			style.CellPadding = cellPadding == null ? 0 : (int)cellPadding;
 			style.CellSpacing = cellSpacing == null ? 0 : (int)cellSpacing;
+			style.GridLines = gridLines == null ? GridLines.Both : (GridLines)gridLines;
 			return style;
 		}
 

@@ -460,10 +460,10 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			get
 			{
 				// Reading does not create the control style. Before it exists, the getter returns
-				// GridLines.None.
+				// GridLines.Both, the default the style starts with.
 				if (!ControlStyleCreated)
 				{
-					return GridLines.None;
+					return GridLines.Both;
 				}
 				return ((TableStyle) ControlStyle).GridLines;
 			}

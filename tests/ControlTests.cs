@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using Syncfusion.Web.UI.WebControls.Grid.Grouping;
 using Xunit;
@@ -32,6 +35,15 @@ namespace GridGrouping.Tests
 			Assert.Equal(3, grid.CellSpacing);
 			Assert.Equal(GridLines.Horizontal, grid.GridLines);
 			Assert.Equal("back.gif", ((TableStyle)grid.ControlStyle).BackImageUrl);
+
+			// Left at its declared default, GridLines renders cell lines.
+			GridGroupingControl plain = new GridGroupingControl();
+			Assert.Equal(GridLines.Both, plain.GridLines);
+			plain.BackColor = Color.Yellow;
+			Assert.Equal(GridLines.Both, plain.GridLines);
+			StringWriter html = new StringWriter();
+			plain.RenderControl(new HtmlTextWriter(html));
+			Assert.Contains("rules=\"all\"", html.ToString());
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Web.UI.WebControls;
 using Syncfusion.Web.UI.WebControls.Common;
 using Syncfusion.Web.UI.WebControls.Grid.Grouping;
 using Xunit;
@@ -62,9 +63,11 @@ namespace GridGrouping.Tests
 		{
 			TestGrid grid = new TestGrid();
 			grid.CellPadding = 5;
+			grid.GridLines = GridLines.None;
 			TestGrid next = grid.PostBack();
 			Assert.Equal(5, next.CellPadding);
 			Assert.Equal(0, next.CellSpacing);
+			Assert.Equal(GridLines.None, next.GridLines);
 		}
 	}
 }
