@@ -479,7 +479,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		[Category("Appearance")]
 		[Description("Specifies whether the row and cell borders of the grid control are joined togather or detached as in standard HTML.")]
 		[Bindable(true)]
-		[DefaultValue(BorderCollapse.Collapse)]
+		[DefaultValue(BorderCollapse.Separate)]
 		public virtual BorderCollapse BorderCollapse
 		{
 			get

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Web.UI;
@@ -36,7 +37,8 @@ namespace GridGrouping.Tests
 			Assert.Equal(GridLines.Horizontal, grid.GridLines);
 			Assert.Equal("back.gif", ((TableStyle)grid.ControlStyle).BackImageUrl);
 
-			// Left at its declared default, GridLines renders cell lines.
+			// Left at their declared defaults, GridLines renders cell lines and a chosen
+			// BorderCollapse is written by the designer.
 			GridGroupingControl plain = new GridGroupingControl();
 			Assert.Equal(GridLines.Both, plain.GridLines);
 			plain.BackColor = Color.Yellow;
@@ -44,6 +46,8 @@ namespace GridGrouping.Tests
 			StringWriter html = new StringWriter();
 			plain.RenderControl(new HtmlTextWriter(html));
 			Assert.Contains("rules=\"all\"", html.ToString());
+			plain.BorderCollapse = BorderCollapse.Collapse;
+			Assert.True(TypeDescriptor.GetProperties(plain)["BorderCollapse"].ShouldSerializeValue(plain));
 		}
 
 		[Fact]
