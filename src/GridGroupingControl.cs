@@ -1063,7 +1063,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		/// specifies if state regarding the schema should be saved in view state
 		/// </summary>
 		/// <value>A Boolean value specifies if state regarding the schema should be saved in view state.</value>
-		[Description("Specifies if state regarding look and feel should be saved in view state.")]
+		[Description("Specifies if state regarding the schema should be saved in view state.")]
 		[DefaultValue( true )]
 		[Category("Data")]
 		public bool EnableViewStateForSchema
