@@ -867,17 +867,16 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		#endregion
 
 		#region Private Methods
-		private string ReplaceDefaultImageFilePathWithResolvedImageFilesPath(string defaultImgPath)
+		private string ReplaceDefaultImageFilePathWithResolvedImageFilesPath(string imgPath)
 		{
 			// The part after the last '/' is kept and the folder in front of it is dropped, so an
 			// override such as "~/img/custom/btnFirst.gif" resolves as "btnFirst.gif" inside the
 			// owner's resolved image folder. Only the file name of an override survives. When
 			// there is no '/', LastIndexOf returns -1 and Substring(0) keeps the whole string. A
 			// null input throws here.
-			int start = defaultImgPath.LastIndexOf("/");
-			string imgName = defaultImgPath.Substring(start + 1);
-			defaultImgPath = Owner.GetResolvedImageFilesPath(imgName);
-			return defaultImgPath;
+			int start = imgPath.LastIndexOf("/");
+			string imgName = imgPath.Substring(start + 1);
+			return Owner.GetResolvedImageFilesPath(imgName);
 		}
 		#region "ShouldSerializeIndicator"
 		/// <summary>
