@@ -37,7 +37,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		#endregion
 
 		// interface for the parent of this properties collection object
-		internal Images(IImagePropertiesOwner Owner) : base(Owner)
+		internal Images(IImagePropertiesOwner owner) : base(owner)
 		{
 
 		}
