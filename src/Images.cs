@@ -105,7 +105,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region ImgPrevBtn
+		#region BtnPrevPage
 		/// <summary>
 		/// BtnPrevPage
 		/// </summary>
@@ -213,7 +213,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DefImgBtnNext
+		#region BtnNextPage
 		/// <summary>
 		/// BtnNextPage
 		/// </summary>
@@ -267,7 +267,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgBtnPrev
+		#region DisabledBtnPrev
 		/// <summary>
 		/// DisabledBtnPrev
 		/// </summary>
@@ -296,7 +296,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgBtnNext
+		#region DisabledBtnNext
 		/// <summary>
 		/// DisabledBtnNext
 		/// </summary>
@@ -323,7 +323,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgBtFirst
+		#region DisabledBtnFirst
 		/// <summary>
 		/// DisabledBtnFirst
 		/// </summary>
@@ -350,7 +350,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgLast
+		#region DisabledBtnLast
 		/// <summary>
 		/// DisabledBtnLast
 		/// </summary>
@@ -377,7 +377,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgBtnNextPage
+		#region DisabledBtnNextpage
 		/// <summary>
 		/// DisabledBtnNextpage
 		/// </summary>
@@ -405,7 +405,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			}
 		}
 		#endregion
-		#region DisImgBtnPrevPage
+		#region DisabledBtnPrevpage
 		/// <summary>
 		/// DisabledBtnPrevpage
 		/// </summary>
@@ -901,7 +901,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 		#endregion
 
-		#region "ShouldSerializeImgBtnFirst"
+		#region "ShouldSerializeBtnFirst"
 		private bool ShouldSerializeBtnFirst()
 		{
 			if (BtnFirst == (Owner.ImageFilesPath + defaultBBFirst )) 
@@ -915,7 +915,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnPrevPage"
+		#region "ShouldSerializeBtnPrevPage"
 		private bool ShouldSerializeBtnPrevPage()
 		{
 			if (BtnPrevPage == (Owner.ImageFilesPath + defaultBBPrevPage )) 
@@ -929,7 +929,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnPrev"
+		#region "ShouldSerializeBtnPrev"
 		private bool ShouldSerializeBtnPrev()
 		{
 			if (BtnPrev == (Owner.ImageFilesPath + defaultBBPrev )) 
@@ -943,7 +943,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 		#endregion
 
-		#region "ShouldSerializeImgBtnChPS"
+		#region "ShouldSerializeBtnChPS"
 		private bool ShouldSerializeBtnChPS()
 		{
 			if (BtnChPS == (Owner.ImageFilesPath + defaultBBChPS )) 
@@ -957,7 +957,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnNext"
+		#region "ShouldSerializeBtnNext"
 		private bool ShouldSerializeBtnNext()
 		{
 			if (BtnNext == (Owner.ImageFilesPath + defaultBBNext )) 
@@ -971,7 +971,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnNextPage"
+		#region "ShouldSerializeBtnNextPage"
 		private bool ShouldSerializeBtnNextPage()
 		{
 			if (BtnNextPage == (Owner.ImageFilesPath + defaultBBNextPage )) 
@@ -985,7 +985,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnLast"
+		#region "ShouldSerializeBtnLast"
 		private bool ShouldSerializeBtnLast()
 		{
 			if (BtnLast == (Owner.ImageFilesPath + defaultBBLast )) 
@@ -999,7 +999,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledNext"
+		#region "ShouldSerializeDisabledBtnNext"
 		/// <summary>
 		/// This is the same rule as the if/else forms above: the value is serialized only when it
 		/// differs from the default path.
@@ -1014,7 +1014,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledPrev"
+		#region "ShouldSerializeDisabledBtnPrev"
 		private bool ShouldSerializeDisabledBtnPrev()
 		{
 			return DisabledBtnPrev != (Owner.ImageFilesPath + defaultDisabledBtnPrev );
@@ -1025,7 +1025,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledFirst"
+		#region "ShouldSerializeDisabledBtnFirst"
 		private bool ShouldSerializeDisabledBtnFirst()
 		{
 			return DisabledBtnFirst != (Owner.ImageFilesPath + defaultDisabledBtnFirst );
@@ -1036,7 +1036,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledLast"
+		#region "ShouldSerializeDisabledBtnLast"
 		private bool ShouldSerializeDisabledBtnLast()
 		{
 			return DisabledBtnLast != (Owner.ImageFilesPath + defaultDisabledBtnLast );
@@ -1047,7 +1047,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledNextpage"
+		#region "ShouldSerializeDisabledBtnNextpage"
 		private bool ShouldSerializeDisabledBtnNextpage()
 		{
 			return DisabledBtnNextpage != (Owner.ImageFilesPath + defaultDisabledBtnNextpage );
@@ -1058,7 +1058,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeDisabledPrevpage"
+		#region "ShouldSerializeDisabledBtnPrevpage"
 		private bool ShouldSerializeDisabledBtnPrevpage()
 		{
 			return DisabledBtnPrevpage != (Owner.ImageFilesPath + defaultDisabledBtnPrevpage );
@@ -1069,7 +1069,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnPrint"
+		#region "ShouldSerializeBtnPrint"
 		private bool ShouldSerializeBtnPrint()
 		{
 			return BtnPrint != (Owner.ImageFilesPath + defaultBBPrint);
@@ -1084,7 +1084,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgNewRow"
+		#region "ShouldSerializeNewRow"
 		private bool ShouldSerializeNewRow()
 		{
 			if (NewRow == (Owner.ImageFilesPath + defaultNewRow )) 
@@ -1098,7 +1098,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion	
-		#region "ShouldSerializeImgBtnEdit"
+		#region "ShouldSerializeBtnEdit"
 		private bool ShouldSerializeBtnEdit()
 		{
 			if (BtnEdit == (Owner.ImageFilesPath + defaultBBEdit )) 
@@ -1112,7 +1112,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnDel"
+		#region "ShouldSerializeBtnDel"
 		private bool ShouldSerializeBtnDel()
 		{
 			if (BtnDel == (Owner.ImageFilesPath + defaultBBDel )) 
@@ -1126,7 +1126,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnRefresh"
+		#region "ShouldSerializeBtnRefresh"
 		private bool ShouldSerializeBtnRefresh()
 		{
 			if (BtnRefresh == (Owner.ImageFilesPath + defaultBBRefres )) 
@@ -1140,7 +1140,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnSave"
+		#region "ShouldSerializeBtnSave"
 		private bool ShouldSerializeBtnSave()
 		{
 			if (BtnSave == (Owner.ImageFilesPath + defaultBBSave )) 
@@ -1154,7 +1154,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		}
 
 		#endregion
-		#region "ShouldSerializeImgBtnCancel"
+		#region "ShouldSerializeBtnCancel"
 		private bool ShouldSerializeBtnCancel()
 		{
 			if (BtnCancel == (Owner.ImageFilesPath + defaultBBCancel )) 
@@ -1167,7 +1167,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 			ViewState.Remove("BtnCancel");
 		}
 		#endregion
-		#region "ShouldSerializeImgBtnGoToPage"
+		#region "ShouldSerializeBtnGoToPage"
 		private bool ShouldSerializeBtnGoToPage()
 		{
 			if (BtnGoToPage == (Owner.ImageFilesPath + defaultGoToPage )) 
