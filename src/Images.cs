@@ -669,8 +669,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 
 		#region Internal Properties
 		/// <summary>
-		/// This is a cast with "as", so an owner of another type yields null, and the first image
-		/// lookup then throws a NullReferenceException.
+		/// Gets the owner of these images: it gives the image folder and resolves the image URLs.
 		/// </summary>
 		internal IImagePropertiesOwner Owner
 		{
@@ -1001,8 +1000,7 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		#endregion
 		#region "ShouldSerializeDisabledBtnNext"
 		/// <summary>
-		/// This is the same rule as the if/else forms above: the value is serialized only when it
-		/// differs from the default path.
+		/// The value is serialized only when it differs from the default path.
 		/// </summary>
 		private bool ShouldSerializeDisabledBtnNext()
 		{
@@ -1074,10 +1072,6 @@ namespace Syncfusion.Web.UI.WebControls.Grid.Grouping
 		{
 			return BtnPrint != (Owner.ImageFilesPath + defaultBBPrint);
 		}
-		/// <summary>
-		/// The name follows the "Reset" + property-name pattern, so the designer pairs it with
-		/// BtnPrint. It clears the "BtnPrint" key.
-		/// </summary>
 		private void ResetBtnPrint()
 		{
 			ViewState.Remove("BtnPrint");
